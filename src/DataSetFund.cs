@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using BayernFlora.Properties;
+using MySqlConnector;
 
 namespace BayernFlora
 {
@@ -40,6 +42,26 @@ namespace BayernFlora
         public DataTable LastIdentification { get; }
 
         public DataTable IdentificationUnitAnalysis { get; }
+
+        /// <summary>
+        /// Fills every table with the rows of the find with that ID from the program's database.
+        /// </summary>
+        public void Fill(int ID)
+        {
+            using (MySqlConnection connection = new MySqlConnection(Settings.Default.BayernFloraConnectionString))
+            {
+                connection.Open();
+                foreach (DataTable table in this.Tables)
+                {
+                    // The table name is this data set's own; the ID goes in as a parameter.
+                    using (MySqlDataAdapter adapter = new MySqlDataAdapter("SELECT * FROM " + table.TableName + " WHERE CollectionSpecimenID = @ID", connection))
+                    {
+                        adapter.SelectCommand.Parameters.AddWithValue("@ID", ID);
+                        adapter.Fill(table);
+                    }
+                }
+            }
+        }
 
         private DataTable addTable(string name, params string[] columns)
         {

@@ -21,6 +21,8 @@ namespace BayernFlora
         public FormKopieren(int ID)
         {
             this.InitializeComponent();
+            this._dataSetFund = new DataSetFund();
+            this._dataSetFund.Fill(ID);
             this.initForm();
         }
 
